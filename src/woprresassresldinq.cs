@@ -396,7 +396,7 @@ namespace woprresass_
 			catch(System.Exception ex)
 			{
 
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + ((object)(sContextValue)) + ")", "ILBO0015", ex.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 
 
 				throw new System.Exception(ex.Message,ex);
@@ -1464,7 +1464,7 @@ namespace woprresass_
 			catch(System.Exception ex)
 			{
 
-                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + ((object)(sContextValue)) + ")", "ILBO0015", ex.Message);
+                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 
 
 				throw new System.Exception(ex.Message,ex);
@@ -1483,7 +1483,7 @@ namespace woprresass_
 			catch(System.Exception ex)
 			{
 
-                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + ((object)(sContextValue)) + ")", "ILBO0015", ex.Message);
+                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 
 
 				throw new System.Exception(ex.Message,ex);
@@ -1505,7 +1505,7 @@ namespace woprresass_
 			catch(System.Exception ex1)
 			{
 
-                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + ((object)(sContextValue)) + ")", "ILBO0015", ex1.Message);
+                FillMessageObject("woprresassresldinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
 
 
 				throw new System.Exception(ex1.Message,ex1);
@@ -1784,7 +1784,7 @@ namespace woprresass_
 			try
 			{
 				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (System.Exception ex)
