@@ -21,10 +21,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IControl CurrentControl = default(IControl);
-				// Returns the default value of IControl, which is null because it is an interface
-				// type.
-				return CurrentControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -44,8 +41,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sDataItem = string.Empty;
-				return sDataItem;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -89,8 +85,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IGlobalVariable CurVariable = default(IGlobalVariable);
-				return CurVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -122,8 +117,7 @@ namespace woprresass_
 			{
 				// Returns a count of 1 for every link and data item, whatever arguments are
 				// passed.
-				long sDataItemInstances = 1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -217,9 +211,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sGetDisplayURL = string.Empty;
-
-				return sGetDisplayURL;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -250,9 +242,7 @@ namespace woprresass_
 			{
 				// Returns a boxed true for every context name. The GetContextValue_* stage hooks
 				// below return null instead.
-				object sGetContextValue = true;
-
-				return sGetContextValue;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -427,8 +417,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IControl CurrentControl = default(IControl);
-				return CurrentControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -441,8 +430,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IControl CurrentControl = default(IControl);
-				return CurrentControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -455,8 +443,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IControl CurrentControl = default(IControl);
-				return CurrentControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -475,8 +462,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sDataItem = string.Empty;
-				return sDataItem;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -494,8 +480,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sDataItem = string.Empty;
-				return sDataItem;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -509,8 +494,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sDataItem = string.Empty;
-				return sDataItem;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -530,8 +514,7 @@ namespace woprresass_
 		{
 			try
 			{
-				long sDataItemInstances = 1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -545,8 +528,7 @@ namespace woprresass_
 		{
 			try
 			{
-				long sDataItemInstances = 1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -560,8 +542,7 @@ namespace woprresass_
 		{
 			try
 			{
-				long sDataItemInstances = 1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -618,8 +599,7 @@ namespace woprresass_
 		{
 			try
 			{
-				IGlobalVariable CurVariable = default(IGlobalVariable);
-				return CurVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -963,8 +943,7 @@ namespace woprresass_
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -977,8 +956,7 @@ namespace woprresass_
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -991,8 +969,7 @@ namespace woprresass_
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex1)
 			{
@@ -1133,9 +1110,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sGetDisplayURL = string.Empty;
-
-				return sGetDisplayURL;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -1148,9 +1123,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sGetDisplayURL = string.Empty;
-
-				return sGetDisplayURL;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -1163,9 +1136,7 @@ namespace woprresass_
 		{
 			try
 			{
-				string sGetDisplayURL = string.Empty;
-
-				return sGetDisplayURL;
+				return string.Empty;
 			}
 			catch (Exception ex1)
 			{
