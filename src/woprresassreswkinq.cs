@@ -20,8 +20,7 @@ namespace woprresass_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -38,8 +37,7 @@ namespace woprresass_
         {
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -80,8 +78,7 @@ namespace woprresass_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -117,8 +114,7 @@ namespace woprresass_
                 // One instance is reported, so a caller treats each data item as a single row.
                 // Return the real row count here if a multiline item is ever served from this
                 // class.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -206,8 +202,7 @@ namespace woprresass_
         {
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -236,8 +231,7 @@ namespace woprresass_
                 // This is a boxed true, whereas the GetContextValue_* hooks below return null. A
                 // caller testing the result for null will see a difference between this method and
                 // those hooks.
-                Object oReturn = (Boolean)true;
-                return oReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -456,8 +450,7 @@ namespace woprresass_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -470,8 +463,7 @@ namespace woprresass_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -484,8 +476,7 @@ namespace woprresass_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -500,8 +491,7 @@ namespace woprresass_
             {
                 // The empty string here is the default answer for a data item, not a missing
                 // value. Callers cannot tell the two apart.
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -514,8 +504,7 @@ namespace woprresass_
         {
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -528,8 +517,7 @@ namespace woprresass_
         {
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -542,8 +530,7 @@ namespace woprresass_
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -556,8 +543,7 @@ namespace woprresass_
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -570,8 +556,7 @@ namespace woprresass_
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -624,8 +609,7 @@ namespace woprresass_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -952,8 +936,7 @@ namespace woprresass_
             {
                 // Returning null leaves the context value to the caller. The plain GetContextValue
                 // above answers true instead.
-                Object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -968,8 +951,7 @@ namespace woprresass_
 
             try
             {
-                Object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -984,8 +966,7 @@ namespace woprresass_
 
             try
             {
-                Object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1113,8 +1094,7 @@ namespace woprresass_
 
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1128,8 +1108,7 @@ namespace woprresass_
 
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1143,8 +1122,7 @@ namespace woprresass_
 
             try
             {
-                string strValue = "";
-                return strValue;
+                return "";
             }
             catch (Exception exx)
             {
