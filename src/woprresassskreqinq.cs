@@ -25,9 +25,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IControl ctrl = null;
-		
-				return ctrl;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -44,9 +42,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				string sValue = "";
-		
-				return sValue;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -89,9 +85,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IGlobalVariable GV  = null;
-		
-				return GV;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -216,10 +210,9 @@ namespace woprresass_
 		/// </summary>
 		public string GetDisplayURL(string sTabName)
 		{
-			string sURL = "";
 			try
 			{		
-				return sURL;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -454,9 +447,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IControl ctrl = null;
-		
-				return ctrl;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -469,9 +460,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IControl ctrl = null;
-		
-				return ctrl;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -484,9 +473,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IControl ctrl = null;
-		
-				return ctrl;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -503,9 +490,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				string sValue = "";
-		
-				return sValue;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -518,9 +503,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				string sValue = "";
-		
-				return sValue;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -533,9 +516,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				string sValue = "";
-		
-				return sValue;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -630,9 +611,7 @@ namespace woprresass_
 		{
 			try
 			{		
-				IGlobalVariable GV  = null;
-		
-				return GV;		
+				return null;		
 			}
 			catch(System.Exception e)
 			{
@@ -1115,10 +1094,9 @@ namespace woprresass_
 		/// </summary>
 		public string GetDisplayURL_Start(ref string sTabName)
 		{
-			string sURL = "";
 			try
 			{		
-				return sURL;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -1129,10 +1107,9 @@ namespace woprresass_
 
 		public string GetDisplayURL_End(ref string sTabName)
 		{
-			string sURL = "";
 			try
 			{		
-				return sURL;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
@@ -1143,10 +1120,9 @@ namespace woprresass_
 
 		public string GetDisplayURL_ErrHdlr(ref string sTabName,ref System.Exception ex)
 		{
-			string sURL = "";
 			try
 			{		
-				return sURL;		
+				return "";		
 			}
 			catch(System.Exception e)
 			{
