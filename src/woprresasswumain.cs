@@ -21,9 +21,7 @@ namespace woprresass_
         {
             try
             {
-                IControl m_objControl = null;
-
-                return m_objControl;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -40,9 +38,7 @@ namespace woprresass_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -82,9 +78,7 @@ namespace woprresass_
         {
             try
             {
-                IGlobalVariable objGlobalVariable = null;
-
-                return objGlobalVariable;
+                return null;
 
             }
             catch (Exception objEx)
@@ -100,15 +94,13 @@ namespace woprresass_
         /// </summary>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            bool m_bResult = false;
             // Assigned before the try so the out parameter is set on every path, as the compiler
             // requires.
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -123,13 +115,9 @@ namespace woprresass_
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            // Declared outside the try so the value does not depend on anything inside it. With
-            // nothing else assigned, the count is always 1.
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -140,12 +128,9 @@ namespace woprresass_
 
         public bool PreProcess1()
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -156,12 +141,9 @@ namespace woprresass_
 
         public bool PreProcess2()
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -172,12 +154,9 @@ namespace woprresass_
 
         public bool PreProcess3()
         {
-            bool bResult = false;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -224,11 +203,9 @@ namespace woprresass_
 
         public string GetDisplayURL(string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -258,11 +235,9 @@ namespace woprresass_
         /// </summary>
         public object GetContextValue(string sContextName)
         {
-            object sValue = true;
-
             try
             {
-                return sValue;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -278,11 +253,9 @@ namespace woprresass_
         /// </summary>
         public bool Constructor_Start(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
 
             }
             catch (System.Exception objEx)
@@ -294,11 +267,9 @@ namespace woprresass_
 
         public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
 
             }
             catch (System.Exception objEx)
@@ -309,11 +280,9 @@ namespace woprresass_
 
         public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
 
             }
             catch (System.Exception objEx)
@@ -324,11 +293,9 @@ namespace woprresass_
 
         public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
 
             }
             catch (System.Exception objEx)
@@ -476,9 +443,7 @@ namespace woprresass_
         {
             try
             {
-                IControl m_objControl = null;
-
-                return m_objControl;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -492,9 +457,7 @@ namespace woprresass_
         {
             try
             {
-                IControl m_objControl = null;
-
-                return m_objControl;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -508,9 +471,7 @@ namespace woprresass_
         {
             try
             {
-                IControl m_objControl = null;
-
-                return m_objControl;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -527,9 +488,7 @@ namespace woprresass_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -542,9 +501,7 @@ namespace woprresass_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -557,9 +514,7 @@ namespace woprresass_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -573,11 +528,9 @@ namespace woprresass_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -588,11 +541,9 @@ namespace woprresass_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -603,11 +554,9 @@ namespace woprresass_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
-            long nNoOfInstances = 1;
-
             try
             {
-                return nNoOfInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -662,9 +611,7 @@ namespace woprresass_
         {
             try
             {
-                IGlobalVariable objGlobalVariable = null;
-
-                return objGlobalVariable;
+                return null;
 
             }
             catch (Exception objEx)
@@ -680,15 +627,13 @@ namespace woprresass_
         /// </summary>
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems)
         {
-            bool m_bResult = false;
             // The out parameter is assigned before the try so that every exit, including the catch
             // that returns false, leaves sTargetURL as an empty string.
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -704,13 +649,11 @@ namespace woprresass_
         /// </summary>
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
-            bool m_bResult = false;
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -721,13 +664,11 @@ namespace woprresass_
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
-            bool m_bResult = false;
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -742,13 +683,11 @@ namespace woprresass_
         /// </summary>
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool m_bResult = false;
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -759,13 +698,11 @@ namespace woprresass_
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool m_bResult = false;
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -776,13 +713,11 @@ namespace woprresass_
 
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            bool m_bResult = false;
             sTargetURL = "";
 
             try
             {
-                m_bResult = true;
-                return m_bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -852,12 +787,9 @@ namespace woprresass_
         /// </summary>
         public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -868,12 +800,9 @@ namespace woprresass_
 
         public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -884,12 +813,9 @@ namespace woprresass_
 
         public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -900,12 +826,9 @@ namespace woprresass_
 
         public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -920,12 +843,9 @@ namespace woprresass_
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -936,12 +856,9 @@ namespace woprresass_
 
         public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -952,12 +869,9 @@ namespace woprresass_
 
         public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -968,12 +882,9 @@ namespace woprresass_
 
         public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult = false;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -988,12 +899,9 @@ namespace woprresass_
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -1004,12 +912,9 @@ namespace woprresass_
 
         public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
         {
-            bool bResult = false;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -1020,12 +925,9 @@ namespace woprresass_
 
         public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            bool bResult = false;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -1039,11 +941,9 @@ namespace woprresass_
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sValue = null;
-
             try
             {
-                return sValue;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1054,11 +954,9 @@ namespace woprresass_
 
         public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sValue = null;
-
             try
             {
-                return sValue;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1069,11 +967,9 @@ namespace woprresass_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            object sValue = null;
-
             try
             {
-                return sValue;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1202,11 +1098,9 @@ namespace woprresass_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -1217,11 +1111,9 @@ namespace woprresass_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -1232,11 +1124,9 @@ namespace woprresass_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
-            string sURL = "";
-
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -1251,12 +1141,9 @@ namespace woprresass_
         /// </summary>
         public bool ExecuteService_Start(ref string sServiceName)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -1267,12 +1154,9 @@ namespace woprresass_
 
         public bool ExecuteService_End(ref string sServiceName)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -1287,12 +1171,9 @@ namespace woprresass_
         /// </summary>
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref System.Exception ex)
         {
-            bool bResult;
-
             try
             {
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception objEx)
             {
