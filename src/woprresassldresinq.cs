@@ -183,9 +183,7 @@ namespace woprresass_
                 {
                     // Every data item on this screen reports exactly one instance, whatever link
                     // or item name is asked for.
-                    long  lngReturnValue = 1;
-                            
-                    return lngReturnValue;
+                    return 1;
                 }
                 catch (Exception excp)
                 {
