@@ -2196,12 +2196,12 @@ namespace woprresass_
                 // "SessionManager", so this only works while a request with session state is being
                 // served. Outside such a request, the failure is swallowed by the empty catch
                 // below.
-                ISessionManager getISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage getIMessage = getISManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method label goes in as the third argument, the code first and the message
                 // text second. Callers pass the code as a string such as "ILBO0009", and the other
                 // arguments stay fixed for every entry.
-                getIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
